@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class Windmill : MonoBehaviour
+{
+    [SerializeField] public float speed = 0.5f;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        item.transform.Rotate(0.0f, 0.0f, 0.0f + speed);
+    }
+}
