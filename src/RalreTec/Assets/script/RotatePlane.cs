@@ -3,6 +3,9 @@ using UnityEngine;
 public partial class RotatePlane : MonoBehaviour
 {
     float speed=30f;
+    float firstCount;
+    bool check;
+    public KeyCode pressUp = KeyCode.UpArrow, pressDown = KeyCode.DownArrow, pressLeft = KeyCode.LeftArrow, pressRight = KeyCode.RightArrow;
     // Start is called before the first frame update
     void Start()
     {

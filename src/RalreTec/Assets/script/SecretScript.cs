@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class SecretScript : MonoBehaviour
 {
+    public GameObject item;
+    float firstCount;
     // Start is called before the first frame update
     void Start()
     {

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class Stage5spin : MonoBehaviour
 {
     [SerializeField] public float speed = 0.5f;
+    public GameObject item;
 
     // Start is called before the first frame update
     void Start()
