@@ -13,6 +13,6 @@ public partial class ReverseSpin : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        item.transform.Rotate(0.0f, 0.0f, 0.0f - speed);
+        item.transform.Rotate(0.0f, 0.0f, -speed);
     }
 }

@@ -14,6 +14,6 @@ public partial class Stage5spin : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        item.transform.Rotate(0.0f, 0.0f + speed, 0.0f);
+        item.transform.Rotate(0.0f, speed, 0.0f);
     }
 }
